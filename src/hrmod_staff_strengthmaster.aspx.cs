@@ -6,13 +6,15 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using AjaxControlToolkit;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using FarPoint.Web.Spread;
+using Npgsql;
 
 public partial class Staff_StrengthMaster : System.Web.UI.Page
 {
-    private const string FilterLabelStyle = "font-weight: bold; font-family: book antiqua; font-size: medium;";
-    private const string SelectorTextStyle = "font-weight: bold; width: 135px; margin-left: 0px; font-family: book antiqua; font-size: medium;";
-    private const string PopupPanelStyle = "background: White; border-color: Gray; border-style: Solid; border-width: 2px; position: absolute; box-shadow: 0px 0px 4px #999999; border-radius: 5px; overflow: auto; height: 200px;";
-
     protected CheckBox cbstate;
     protected TextBox txt_state;
     protected CheckBox cb_state;
@@ -45,233 +47,594 @@ public partial class Staff_StrengthMaster : System.Web.UI.Page
     protected HtmlTable tab1;
 
     /// <summary>
-    /// Rows are added top to bottom in this order, so moving a line here moves that row on the
-    /// page.
+    /// One multi-select filter: its caption, text box, Select All box, list and, for an optional
+    /// filter, the check box that turns it on. Column is the staff field it filters on, Name the
+    /// field that the report shows for it, and Items the query that fills its list.
     /// </summary>
-    private HtmlTable BuildTab1()
+    private sealed class Filter
     {
-        tab1 = new HtmlTable();
-        tab1.ID = "tab1";
-        tab1.Attributes.Add("style", "margin-left: 0px;");
-        tab1.Rows.Add(__BuildControl__control3());
-        tab1.Rows.Add(__BuildControl__control11());
-        tab1.Rows.Add(__BuildControl__control22());
-        tab1.Rows.Add(__BuildControl__control33());
-        tab1.Rows.Add(__BuildControl__control44());
-        tab1.Rows.Add(BuildStateRow());
-        tab1.Rows.Add(BuildGenderAndStatusRow());
-        tab1.Rows.Add(BuildReportNameRow());
-        return tab1;
+        public string Label, Column, Name, Items;
+        public TextBox Box;
+        public CheckBox All, On;
+        public CheckBoxList List;
+
+        public bool InForce { get { return On == null || On.Checked; } }
+        public string[] Selected { get { return List.Items.Cast<ListItem>().Where(i => i.Selected).Select(i => i.Value).ToArray(); } }
     }
 
-    private HtmlTableRow BuildStateRow()
+    private const string StaffJoins = " from staff s join department d on d.college_code = s.college_code and d.dept_code = s.dept_code"
+        + " join designation g on g.college_code = s.college_code and g.desig_code = s.desig_code"
+        + " join staff_category c on c.college_code = s.college_code and c.category_code = s.category_code";
+
+    private static readonly string[] DefaultColumns = { "Department", "Designation" };
+
+    private bool cellclick;
+
+    private Filter NewFilter(string label, TextBox box, CheckBox all, CheckBoxList list, CheckBox on, string column, string name, string items)
     {
-        HtmlTableRow row = new HtmlTableRow();
-        row.Cells.Add(__BuildControl__control57());
-        row.Cells.Add(__BuildControl__control58());
-        row.Cells.Add(__BuildControl__control60());
-        row.Cells.Add(__BuildControl__control61());
-
-        // Each filter is built in the same order: enabling check box, selector text box, Select
-        // All, list, panel, extender, update panel. Both the panel and the update panel take
-        // already-built children, so this order must hold.
-        cbstate = BuildFilterCheckBox("cbstate", "State", cbstate_OnCheckedChanged);
-        row.Cells.Add(BuildCell(cbstate));
-
-        txt_state = BuildSelectorTextBox("txt_state");
-        cb_state = BuildSelectAllCheckBox("cb_state", cb_state_CheckedChange);
-        cbl_state = BuildCheckBoxList("cbl_state", cbl_state_SelectedIndexChange);
-        pnlstate = BuildPopupPanel("pnlstate", cb_state, cbl_state);
-        // The extender targets "txt_state" and "pnlstate"; renaming either control needs the same
-        // change here.
-        PopupControlExtender16 = BuildPopupExtender("PopupControlExtender16", "txt_state", "pnlstate");
-        updstate = BuildUpdatePanel("updstate", txt_state, pnlstate, PopupControlExtender16);
-        row.Cells.Add(BuildCell(updstate));
-        return row;
-    }
-
-    private HtmlTableRow BuildGenderAndStatusRow()
-    {
-        HtmlTableRow row = new HtmlTableRow();
-
-        cbgender = BuildFilterCheckBox("cbgender", "Gender", cbgender_OnCheckedChanged);
-        row.Cells.Add(BuildCell(cbgender));
-
-        txtgender = BuildSelectorTextBox("txtgender");
-        chkgender = BuildSelectAllCheckBox("chkgender", chkgender_CheckedChange);
-        chklstgender = BuildCheckBoxList("chklstgender", chklstgender_SelectedIndexChange);
-        pnlgender = BuildPopupPanel("pnlgender", chkgender, chklstgender);
-        // These IDs must stay the same as txtgender and pnlgender above.
-        PopupControlExtender17 = BuildPopupExtender("PopupControlExtender17", "txtgender", "pnlgender");
-        updgender = BuildUpdatePanel("updgender", txtgender, pnlgender, PopupControlExtender17);
-        row.Cells.Add(BuildCell(updgender));
-
-        cbstfstatus = BuildFilterCheckBox("cbstfstatus", "Staff Status", cbstfstatus_OnCheckedChanged);
-        row.Cells.Add(BuildCell(cbstfstatus));
-
-        txtstfstatus = BuildSelectorTextBox("txtstfstatus");
-        chkstfstatus = BuildSelectAllCheckBox("chkstfstatus", chkstfstatus_CheckedChange);
-        chklststfstatus = BuildCheckBoxList("chklststfstatus", chklststfstatus_SelectedIndexChange);
-        pnlstfstatus = BuildPopupPanel("pnlstfstatus", chkstfstatus, chklststfstatus);
-        // These IDs must stay the same as txtstfstatus and pnlstfstatus above.
-        PopupControlExtender18 = BuildPopupExtender("PopupControlExtender18", "txtstfstatus", "pnlstfstatus");
-        updstfstatus = BuildUpdatePanel("updstfstatus", txtstfstatus, pnlstfstatus, PopupControlExtender18);
-        row.Cells.Add(BuildCell(updstfstatus));
-        return row;
-    }
-
-    private HtmlTableRow BuildReportNameRow()
-    {
-        HtmlTableRow row = new HtmlTableRow();
-
-        lblreportname = new Label();
-        lblreportname.ID = "lblreportname";
-        lblreportname.Text = "Report Name";
-        lblreportname.Attributes.Add("style", FilterLabelStyle);
-        row.Cells.Add(BuildCell(lblreportname));
-
-        btnplusrpt = new Button();
-        btnplusrpt.ID = "btnplusrpt";
-        btnplusrpt.Text = "+";
-        btnplusrpt.CssClass = "textbox textbox1 btn2";
-        btnplusrpt.Width = Unit.Pixel(50);
-        btnplusrpt.Click += btnplusrpt_click;
-
-        ddlrptname = new DropDownList();
-        ddlrptname.ID = "ddlrptname";
-        ddlrptname.CssClass = "textbox textbox1 ddlheight5";
-        // A change of report name posts back at once, so ddlrptname_Change runs without a separate
-        // submit.
-        ddlrptname.AutoPostBack = true;
-        ddlrptname.SelectedIndexChanged += ddlrptname_Change;
-
-        btnminusrpt = new Button();
-        btnminusrpt.ID = "btnminusrpt";
-        btnminusrpt.Text = "-";
-        btnminusrpt.CssClass = "textbox textbox1 btn2";
-        btnminusrpt.Width = Unit.Pixel(50);
-        btnminusrpt.Click += btnminusrpt_click;
-
-        // The plus button, drop-down and minus button share one cell. A span of 5 lets the cell
-        // stretch under the filter columns of the rows above.
-        HtmlTableCell reportCell = BuildCell(btnplusrpt, ddlrptname, btnminusrpt);
-        reportCell.ColSpan = 5;
-        row.Cells.Add(reportCell);
-        return row;
+        return new Filter { Label = label, Box = box, All = all, List = list, On = on, Column = column, Name = name,
+            Items = items ?? "select distinct " + column + ", " + column + " from staff s where s.college_code = @p0 and " + column + " <> '' order by 1" };
     }
 
     /// <summary>
-    /// Controls are added in argument order. With no arguments the result is an empty td, which
-    /// still takes up a column.
+    /// The eleven filters, in the fixed order of the report columns.
     /// </summary>
-    private static HtmlTableCell BuildCell(params Control[] controls)
+    private Filter[] Filters()
     {
-        HtmlTableCell cell = new HtmlTableCell("td");
-        foreach (Control control in controls)
+        return new[]
         {
-            cell.Controls.Add(control);
+            NewFilter("Department", txt_dept, cb_dept, cbl_dept, null, "s.dept_code", "d.dept_name", "select dept_code, dept_name from department where college_code = @p0 order by dept_name"),
+            NewFilter("Designation", txt_desig, cb_desig, cbl_desig, null, "s.desig_code", "g.desig_name", "select desig_code, desig_name from designation where college_code = @p0 order by desig_name"),
+            NewFilter("Staff Type", txt_stype, cb_stype, cbl_stype, null, "s.staff_type", "s.staff_type", null),
+            NewFilter("Staff Category", txt_scat, cb_scat, cbl_scat, null, "s.category_code", "c.category_name", "select category_code, category_name from staff_category where college_code = @p0 order by category_name"),
+            NewFilter("Community", txt_comm, cb_comm1, cbl_comm1, cb_comm, "s.community", "s.community", null),
+            NewFilter("Caste", txt_caste, cb_caste1, cbl_caste1, cb_caste, "s.caste", "s.caste", null),
+            NewFilter("Nationality", txt_nation, cb_nation, cbl_nation, cbnation, "s.nationality", "s.nationality", null),
+            NewFilter("Familiar Subjects", txt_fsub, cb_fsub1, cbl_fsub1, cb_fsub, "s.familiar_subject", "s.familiar_subject", null),
+            NewFilter("State", txt_state, cb_state, cbl_state, cbstate, "s.state", "s.state", null),
+            NewFilter("Gender", txtgender, chkgender, chklstgender, cbgender, "s.gender", "s.gender", null),
+            NewFilter("Staff Status", txtstfstatus, chkstfstatus, chklststfstatus, cbstfstatus, "s.staff_status", "s.staff_status", null),
+        };
+    }
+
+    private Filter FilterOf(string label)
+    {
+        return Filters().First(f => f.Label == label);
+    }
+
+    private static DataTable Query(string sql, params object[] values)
+    {
+        using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["hr"].ConnectionString))
+        using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
+        {
+            for (int i = 0; i < values.Length; i++)
+            {
+                command.Parameters.AddWithValue("p" + i, values[i]);
+            }
+            connection.Open();
+            DataTable table = new DataTable();
+            using (NpgsqlDataReader reader = command.ExecuteReader())
+            {
+                table.Load(reader);
+            }
+            return table;
         }
-        return cell;
+    }
+
+    private int College
+    {
+        get { return int.Parse(ddlcollege.SelectedValue); }
+    }
+
+    private static void Fill(ListControl list, DataTable table)
+    {
+        list.Items.Clear();
+        foreach (DataRow row in table.Rows)
+        {
+            list.Items.Add(new ListItem(Convert.ToString(row[1]), Convert.ToString(row[0])));
+        }
+    }
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            Fill(ddlcollege, Query("select college_code, collname from college order by college_code"));
+            LoadCollege();
+        }
     }
 
     /// <summary>
-    /// Each filter check box posts back on change, and its handler runs on the server. The shared
-    /// style keeps it matching the Report Name label.
+    /// Fills every list for the chosen college, all ticked, and its saved report names.
     /// </summary>
-    private static CheckBox BuildFilterCheckBox(string id, string text, EventHandler checkedChanged)
+    private void LoadCollege()
     {
-        CheckBox checkBox = new CheckBox();
-        checkBox.ID = id;
-        checkBox.Text = text;
-        checkBox.AutoPostBack = true;
-        checkBox.Attributes.Add("style", FilterLabelStyle);
-        checkBox.CheckedChanged += checkedChanged;
-        return checkBox;
+        foreach (Filter filter in Filters())
+        {
+            Fill(filter.List, Query(filter.Items, College));
+            filter.All.Checked = true;
+            SelectAll(filter);
+        }
+        LoadReportNames(null);
+    }
+
+    private void LoadReportNames(string selected)
+    {
+        ddlrptname.Items.Clear();
+        ddlrptname.Items.Add("Select");
+        foreach (DataRow row in Query("select report_name from report_setting where college_code = @p0 order by report_name", College).Rows)
+        {
+            ddlrptname.Items.Add(Convert.ToString(row[0]));
+        }
+        ddlrptname.SelectedValue = selected ?? "Select";
+    }
+
+    protected void ddlcollege_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        LoadCollege();
     }
 
     /// <summary>
-    /// The box is both read-only and disabled, so users never type into it. It only shows the
-    /// pop-up's state and starts as "--Select--" until a handler changes it.
+    /// Ticks or clears every item as Select All says, then updates the caption.
     /// </summary>
-    private static TextBox BuildSelectorTextBox(string id)
+    private static void SelectAll(Filter filter)
     {
-        TextBox textBox = new TextBox();
-        textBox.ID = id;
-        textBox.ReadOnly = true;
-        textBox.Enabled = false;
-        textBox.CssClass = "textbox txtheight2";
-        textBox.Attributes.Add("style", SelectorTextStyle);
-        textBox.Text = "--Select--";
-        return textBox;
-    }
-
-    private static CheckBox BuildSelectAllCheckBox(string id, EventHandler checkedChanged)
-    {
-        CheckBox checkBox = new CheckBox();
-        checkBox.ID = id;
-        checkBox.Text = "Select All";
-        checkBox.AutoPostBack = true;
-        checkBox.CheckedChanged += checkedChanged;
-        return checkBox;
+        foreach (ListItem item in filter.List.Items)
+        {
+            item.Selected = filter.All.Checked;
+        }
+        Caption(filter);
     }
 
     /// <summary>
-    /// AutoPostBack makes every tick post back, so the handler can keep the Select All box and the
-    /// text box in step with the list.
+    /// Keeps Select All ticked exactly when every item is, and shows the choice in the text box.
     /// </summary>
-    private static CheckBoxList BuildCheckBoxList(string id, EventHandler selectedIndexChanged)
+    private static void Caption(Filter filter)
     {
-        CheckBoxList list = new CheckBoxList();
-        list.ID = id;
-        list.AutoPostBack = true;
-        list.SelectedIndexChanged += selectedIndexChanged;
-        return list;
+        ListItem[] ticked = filter.List.Items.Cast<ListItem>().Where(i => i.Selected).ToArray();
+        filter.All.Checked = ticked.Length > 0 && ticked.Length == filter.List.Items.Count;
+        filter.Box.Text = ticked.Length == 0 ? "--Select--" : ticked.Length == 1 ? ticked[0].Text : filter.Label + " (" + ticked.Length + ")";
+    }
+
+    private void TurnOn(string label)
+    {
+        Filter filter = FilterOf(label);
+        filter.Box.Enabled = filter.On.Checked;
+    }
+
+    protected void cb_dept_CheckedChange(object sender, EventArgs e) { SelectAll(FilterOf("Department")); }
+    protected void cbl_dept_SelectedIndexChange(object sender, EventArgs e) { Caption(FilterOf("Department")); }
+    protected void cb_desig_CheckedChange(object sender, EventArgs e) { SelectAll(FilterOf("Designation")); }
+    protected void cbl_desig_SelectedIndexChange(object sender, EventArgs e) { Caption(FilterOf("Designation")); }
+    protected void cb_stype_CheckedChange(object sender, EventArgs e) { SelectAll(FilterOf("Staff Type")); }
+    protected void cbl_stype_SelectedIndexChange(object sender, EventArgs e) { Caption(FilterOf("Staff Type")); }
+    protected void cb_scat_CheckedChange(object sender, EventArgs e) { SelectAll(FilterOf("Staff Category")); }
+    protected void cbl_scat_SelectedIndexChange(object sender, EventArgs e) { Caption(FilterOf("Staff Category")); }
+    protected void cb_comm1_CheckedChange(object sender, EventArgs e) { SelectAll(FilterOf("Community")); }
+    protected void cbl_comm1_SelectedIndexChange(object sender, EventArgs e) { Caption(FilterOf("Community")); }
+    protected void cb_caste1_CheckedChange(object sender, EventArgs e) { SelectAll(FilterOf("Caste")); }
+    protected void cbl_caste1_SelectedIndexChange(object sender, EventArgs e) { Caption(FilterOf("Caste")); }
+    protected void cb_nation_CheckedChange(object sender, EventArgs e) { SelectAll(FilterOf("Nationality")); }
+    protected void cbl_nation_SelectedIndexChange(object sender, EventArgs e) { Caption(FilterOf("Nationality")); }
+    protected void cb_fsub1_CheckedChange(object sender, EventArgs e) { SelectAll(FilterOf("Familiar Subjects")); }
+    protected void cbl_fsub1_SelectedIndexChange(object sender, EventArgs e) { Caption(FilterOf("Familiar Subjects")); }
+    protected void cb_state_CheckedChange(object sender, EventArgs e) { SelectAll(FilterOf("State")); }
+    protected void cbl_state_SelectedIndexChange(object sender, EventArgs e) { Caption(FilterOf("State")); }
+    protected void chkgender_CheckedChange(object sender, EventArgs e) { SelectAll(FilterOf("Gender")); }
+    protected void chklstgender_SelectedIndexChange(object sender, EventArgs e) { Caption(FilterOf("Gender")); }
+    protected void chkstfstatus_CheckedChange(object sender, EventArgs e) { SelectAll(FilterOf("Staff Status")); }
+    protected void chklststfstatus_SelectedIndexChange(object sender, EventArgs e) { Caption(FilterOf("Staff Status")); }
+
+    protected void cb_comm_OnCheckedChanged(object sender, EventArgs e) { TurnOn("Community"); }
+    protected void cb_caste_OnCheckedChanged(object sender, EventArgs e) { TurnOn("Caste"); }
+    protected void cbnation_OnCheckedChanged(object sender, EventArgs e) { TurnOn("Nationality"); }
+    protected void cb_fsub_OnCheckedChanged(object sender, EventArgs e) { TurnOn("Familiar Subjects"); }
+    protected void cbstate_OnCheckedChanged(object sender, EventArgs e) { TurnOn("State"); }
+    protected void cbgender_OnCheckedChanged(object sender, EventArgs e) { TurnOn("Gender"); }
+    protected void cbstfstatus_OnCheckedChanged(object sender, EventArgs e) { TurnOn("Staff Status"); }
+
+    /// <summary>
+    /// The report columns in force, in order.
+    /// </summary>
+    private string[] Columns
+    {
+        get { return ViewState["columns"] == null ? DefaultColumns : ((string)ViewState["columns"]).Split(','); }
+        set { ViewState["columns"] = string.Join(",", value); }
+    }
+
+    private string[] ReportOrder
+    {
+        get { return Filters().Select(f => f.Label).ToArray(); }
+    }
+
+    private void Alert(string message)
+    {
+        lblalrt.Text = message;
+        popalert.Visible = true;
+    }
+
+    protected void btnerrpopclose_Click(object sender, EventArgs e)
+    {
+        popalert.Visible = false;
     }
 
     /// <summary>
-    /// Select All is added before the list, so it stays at the top of the pop-up. The fixed 200px
-    /// height with overflow auto makes long lists scroll inside the panel instead of growing the
-    /// page.
+    /// The staff of the chosen college that every filter in force lets through. values gets the
+    /// college and each filter's ticked values, as @p0, @p1, ...
     /// </summary>
-    private static Panel BuildPopupPanel(string id, CheckBox selectAll, CheckBoxList list)
+    private string Where(List<object> values)
     {
-        Panel panel = new Panel();
-        panel.ID = id;
-        panel.BorderColor = System.Drawing.Color.Silver;
-        panel.CssClass = "multxtpanel";
-        panel.Attributes.Add("style", PopupPanelStyle);
-        panel.Controls.Add(selectAll);
-        panel.Controls.Add(list);
-        return panel;
+        values.Add(College);
+        string where = " where s.college_code = @p0";
+        foreach (Filter filter in Filters().Where(f => f.InForce))
+        {
+            values.Add(filter.Selected);
+            where += " and " + filter.Column + "::text = any(@p" + (values.Count - 1) + ")";
+        }
+        return where;
+    }
+
+    private string Names(IEnumerable<string> columns)
+    {
+        return string.Join(", ", columns.Select(c => FilterOf(c).Name));
+    }
+
+    private static SheetView NewSheet(FpSpread spread, string[] headers, int rows)
+    {
+        SheetView sheet = spread.Sheets[0];
+        sheet.RowCount = 0;
+        sheet.ColumnCount = headers.Length;
+        for (int c = 0; c < headers.Length; c++)
+        {
+            sheet.ColumnHeader.Cells[0, c].Text = headers[c];
+        }
+        sheet.RowCount = rows;
+        return sheet;
+    }
+
+    protected void btn_go_Click(object sender, EventArgs e)
+    {
+        Report();
     }
 
     /// <summary>
-    /// TargetControlID and PopupControlID are plain ID strings, not references, so they must match
-    /// the IDs given to the text box and panel. BuildUpdatePanel puts all three in one container so
-    /// the IDs can be resolved.
+    /// Counts the staff by the report columns in force into Fpspread1, with a Total row.
     /// </summary>
-    private static PopupControlExtender BuildPopupExtender(string id, string targetControlId, string popupControlId)
+    private void Report()
     {
-        PopupControlExtender extender = new PopupControlExtender();
-        extender.ID = id;
-        extender.TargetControlID = targetControlId;
-        extender.PopupControlID = popupControlId;
-        extender.Position = PopupControlPopupPosition.Bottom;
-        return extender;
+        Filter empty = Filters().FirstOrDefault(f => f.InForce && f.Selected.Length == 0);
+        if (empty != null)
+        {
+            Alert("Please select " + empty.Label);
+            return;
+        }
+        string[] columns = Columns;
+        List<object> values = new List<object>();
+        DataTable table = Query("select " + Names(columns) + ", count(*)" + StaffJoins + Where(values) + " group by " + Names(columns) + " order by " + Names(columns), values.ToArray());
+        Fpspread2.Visible = false;
+        lblspread1_err.Visible = table.Rows.Count == 0;
+        lblspread1_err.Text = "No records found";
+        Fpspread1.Visible = rptprint.Visible = imgbtn_columsetting.Visible = table.Rows.Count > 0;
+        SheetView sheet = NewSheet(Fpspread1, new[] { "S.No" }.Concat(columns).Concat(new[] { "Strength" }).ToArray(), table.Rows.Count + 1);
+        int total = 0;
+        for (int r = 0; r < table.Rows.Count; r++)
+        {
+            sheet.Cells[r, 0].Value = r + 1;
+            for (int c = 0; c <= columns.Length; c++)
+            {
+                sheet.Cells[r, c + 1].Value = table.Rows[r][c];
+            }
+            total += Convert.ToInt32(table.Rows[r][columns.Length]);
+        }
+        sheet.Cells[table.Rows.Count, 1].Text = "Total";
+        sheet.Cells[table.Rows.Count, columns.Length + 1].Value = total;
+    }
+
+    protected void Cell_Click(object sender, SpreadCommandEventArgs e)
+    {
+        cellclick = true;
     }
 
     /// <summary>
-    /// The text box, panel and extender go into the ContentTemplateContainer together. Postbacks
-    /// from the Select All box and list inside the panel then refresh only this UpdatePanel.
-    /// Splitting them apart would break the ID lookup done by the extender.
+    /// After a click on a Strength cell of Fpspread1, lists the staff counted there in Fpspread2;
+    /// the Total row lists all of them.
     /// </summary>
-    private static UpdatePanel BuildUpdatePanel(string id, TextBox textBox, Panel panel, PopupControlExtender extender)
+    protected void FpSpread1_Render(object sender, EventArgs e)
     {
-        UpdatePanel updatePanel = new UpdatePanel();
-        updatePanel.ID = id;
-        updatePanel.ContentTemplateContainer.Controls.Add(textBox);
-        updatePanel.ContentTemplateContainer.Controls.Add(panel);
-        updatePanel.ContentTemplateContainer.Controls.Add(extender);
-        return updatePanel;
+        SheetView sheet = Fpspread1.Sheets[0];
+        if (!cellclick || sheet.ActiveColumn != sheet.ColumnCount - 1)
+        {
+            return;
+        }
+        string[] columns = GridColumns.Skip(1).Take(sheet.ColumnCount - 2).ToArray();
+        List<object> values = new List<object>();
+        string where = Where(values);
+        for (int c = 0; c < columns.Length && sheet.ActiveRow < sheet.RowCount - 1; c++)
+        {
+            values.Add(sheet.Cells[sheet.ActiveRow, c + 1].Text);
+            where += " and " + FilterOf(columns[c]).Name + " = @p" + (values.Count - 1);
+        }
+        DataTable table = Query("select s.staff_code, s.staff_name, " + Names(columns) + StaffJoins + where + " order by s.staff_code", values.ToArray());
+        SheetView staff = NewSheet(Fpspread2, new[] { "S.No", "Select", "Staff Code", "Staff Name" }.Concat(columns).ToArray(), table.Rows.Count + 1);
+        for (int r = 0; r <= table.Rows.Count; r++)
+        {
+            staff.Cells[r, 1].CellType = new CheckBoxCellType();
+            staff.Cells[r, 1].Value = 0;
+            for (int c = 0; r > 0 && c < table.Columns.Count; c++)
+            {
+                staff.Cells[r, c + 2].Value = table.Rows[r - 1][c];
+            }
+            staff.Cells[r, 0].Text = r > 0 ? r.ToString() : "";
+        }
+        Fpspread2.Visible = true;
+    }
+
+    /// <summary>
+    /// The Select All cell ticks or clears every staff; a staff's own box keeps Select All in step.
+    /// </summary>
+    protected void FpSpread2_ButtonCommand(object sender, SpreadCommandEventArgs e)
+    {
+        SheetView sheet = Fpspread2.Sheets[0];
+        for (int r = 1; r < sheet.RowCount && e.Row == 0; r++)
+        {
+            sheet.Cells[r, 1].Value = sheet.Cells[0, 1].Value;
+        }
+        SyncSelectAll(sheet);
+    }
+
+    protected void Cell1_Click(object sender, SpreadCommandEventArgs e)
+    {
+        SheetView sheet = Fpspread2.Sheets[0];
+        if (sheet.ActiveRow > 0)
+        {
+            Cell cell = sheet.Cells[sheet.ActiveRow, 1];
+            cell.Value = cell.Text == "1" ? 0 : 1;
+            SyncSelectAll(sheet);
+        }
+    }
+
+    private static void SyncSelectAll(SheetView sheet)
+    {
+        bool all = Enumerable.Range(1, sheet.RowCount - 1).All(r => sheet.Cells[r, 1].Text == "1");
+        sheet.Cells[0, 1].Value = all ? 1 : 0;
+    }
+
+    /// <summary>
+    /// Fills a column pop-up: chosen holds the picked columns in their order, others the rest in
+    /// the fixed order.
+    /// </summary>
+    private static void Popup(HtmlGenericControl popup, ListBox chosen, ListBox others, Label alert, string[] picked, string[] order, bool open)
+    {
+        chosen.Items.Clear();
+        chosen.Items.AddRange(picked.Select(c => new ListItem(c)).ToArray());
+        others.Items.Clear();
+        others.Items.AddRange(order.Except(picked).Select(c => new ListItem(c)).ToArray());
+        alert.Visible = false;
+        popup.Visible = open;
+    }
+
+    /// <summary>
+    /// OK of a column pop-up: the picked columns, or null and the alert when there are none.
+    /// </summary>
+    private static string[] Ok(HtmlGenericControl popup, ListBox chosen, Label alert)
+    {
+        string[] picked = chosen.Items.Cast<ListItem>().Select(i => i.Text).ToArray();
+        alert.Text = "Please select at least one column";
+        alert.Visible = popup.Visible = picked.Length == 0;
+        return picked.Length == 0 ? null : picked;
+    }
+
+    /// <summary>
+    /// Moves the selected items (or all) to the end of the other list; with an order, the other
+    /// list is kept in it.
+    /// </summary>
+    private static void Move(ListBox from, ListBox to, bool all, string[] order)
+    {
+        foreach (ListItem item in from.Items.Cast<ListItem>().Where(i => all || i.Selected).ToArray())
+        {
+            from.Items.Remove(item);
+            item.Selected = false;
+            to.Items.Add(item);
+        }
+        if (order != null)
+        {
+            ListItem[] items = to.Items.Cast<ListItem>().OrderBy(i => Array.IndexOf(order, i.Text)).ToArray();
+            to.Items.Clear();
+            to.Items.AddRange(items);
+        }
+    }
+
+    private void ColumnPopup(bool open)
+    {
+        Popup(poppernew, lb_column1, lb_selectcolumn, lblalerterr, Columns, ReportOrder, open);
+    }
+
+    protected void imgbtn_all_Click(object sender, ImageClickEventArgs e) { ColumnPopup(true); }
+    protected void btnclose_click(object sender, EventArgs e) { ColumnPopup(false); }
+    protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e) { ColumnPopup(false); }
+    protected void btnMvOneRt_Click(object sender, EventArgs e) { Move(lb_selectcolumn, lb_column1, false, null); }
+    protected void btnMvTwoRt_Click(object sender, EventArgs e) { Move(lb_selectcolumn, lb_column1, true, null); }
+    protected void btnMvOneLt_Click(object sender, EventArgs e) { Move(lb_column1, lb_selectcolumn, false, ReportOrder); }
+    protected void btnMvTwoLt_Click(object sender, EventArgs e) { Move(lb_column1, lb_selectcolumn, true, ReportOrder); }
+
+    protected void btnok_click(object sender, EventArgs e)
+    {
+        UseColumns(Ok(poppernew, lb_column1, lblalerterr));
+    }
+
+    /// <summary>
+    /// Makes the columns the choice in force and builds a report on screen again with them.
+    /// </summary>
+    private void UseColumns(string[] columns)
+    {
+        if (columns != null)
+        {
+            Columns = columns;
+            if (Fpspread1.Visible)
+            {
+                Report();
+            }
+        }
+    }
+
+    protected void btnplusrpt_click(object sender, EventArgs e)
+    {
+        txtaddrptname.Text = "";
+        alertpopwindow.Visible = true;
+    }
+
+    protected void btnsaverpt_Click(object sender, EventArgs e)
+    {
+        string name = txtaddrptname.Text.Trim();
+        if (name == "")
+        {
+            Alert("Please enter the report name");
+            return;
+        }
+        Query("insert into report_setting (college_code, report_name, columns) values (@p0, @p1, @p2)"
+            + " on conflict (college_code, report_name) do update set columns = excluded.columns", College, name, string.Join(",", Columns));
+        alertpopwindow.Visible = false;
+        LoadReportNames(name);
+    }
+
+    protected void btnexitrpt_Click(object sender, EventArgs e)
+    {
+        alertpopwindow.Visible = false;
+    }
+
+    protected void ddlrptname_Change(object sender, EventArgs e)
+    {
+        if (ddlrptname.SelectedIndex > 0)
+        {
+            UseColumns(Convert.ToString(Query("select columns from report_setting where college_code = @p0 and report_name = @p1", College, ddlrptname.SelectedValue).Rows[0][0]).Split(','));
+        }
+    }
+
+    protected void btnminusrpt_click(object sender, EventArgs e)
+    {
+        if (ddlrptname.SelectedIndex == 0)
+        {
+            Alert("Please select a report name");
+            return;
+        }
+        Query("delete from report_setting where college_code = @p0 and report_name = @p1", College, ddlrptname.SelectedValue);
+        LoadReportNames(null);
+    }
+
+    /// <summary>
+    /// The headers of Fpspread1, in the grid's order.
+    /// </summary>
+    private string[] GridColumns
+    {
+        get
+        {
+            SheetView sheet = Fpspread1.Sheets[0];
+            return Enumerable.Range(0, sheet.ColumnCount).Select(c => sheet.ColumnHeader.Cells[0, c].Text).ToArray();
+        }
+    }
+
+    /// <summary>
+    /// The columns of Fpspread1 that go into the PDF: all of them until a choice is kept.
+    /// </summary>
+    private string[] PdfColumns
+    {
+        get
+        {
+            string[] kept = Convert.ToString(ViewState["pdfcolumns"]).Split(',').Where(GridColumns.Contains).ToArray();
+            return kept.Length > 0 ? kept : GridColumns;
+        }
+    }
+
+    private DataRow CollegeRow
+    {
+        get { return Query("select collname, address from college where college_code = @p0", College).Rows[0]; }
+    }
+
+    private string ReportTitle
+    {
+        get { return ddlrptname.SelectedIndex > 0 ? ddlrptname.SelectedValue : "Staff Strength"; }
+    }
+
+    private void Send(string fileName, string type, byte[] data)
+    {
+        Response.Clear();
+        Response.ContentType = type;
+        Response.AddHeader("Content-Disposition", "attachment; filename=" + fileName);
+        Response.BinaryWrite(data);
+        Response.End();
+    }
+
+    protected void btnExcel_Click(object sender, EventArgs e)
+    {
+        string name = txtexcelname.Text.Trim();
+        lblvalidation1.Visible = name == "";
+        if (name != "")
+        {
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
+            Fpspread1.SaveExcel(stream);
+            Send(name + ".xls", "application/vnd.ms-excel", stream.ToArray());
+        }
+    }
+
+    protected void btnprintmaster_Click(object sender, EventArgs e)
+    {
+        DataRow college = CollegeRow;
+        Printcontrol.Visible = true;
+        Printcontrol.Show(Fpspread1.Sheets[0], Convert.ToString(college[0]), Convert.ToString(college[1]), ReportTitle);
+    }
+
+    private void PdfPopup(bool open)
+    {
+        Popup(div_settingpdf, lst_setting2, lst_setting1, lblalerterrnew, PdfColumns, GridColumns, open);
+    }
+
+    protected void img_settingpdf_Click(object sender, ImageClickEventArgs e) { PdfPopup(true); }
+    protected void btnclose1_click(object sender, EventArgs e) { PdfPopup(false); }
+    protected void imgbtn_settingpdf_Click(object sender, ImageClickEventArgs e) { PdfPopup(false); }
+    protected void btnMvOneRt1_Click(object sender, EventArgs e) { Move(lst_setting1, lst_setting2, false, null); }
+    protected void btnMvTwoRt1_Click(object sender, EventArgs e) { Move(lst_setting1, lst_setting2, true, null); }
+    protected void btnMvOneLt1_Click(object sender, EventArgs e) { Move(lst_setting2, lst_setting1, false, GridColumns); }
+    protected void btnMvTwoLt1_Click(object sender, EventArgs e) { Move(lst_setting2, lst_setting1, true, GridColumns); }
+
+    protected void btnok1_click(object sender, EventArgs e)
+    {
+        string[] columns = Ok(div_settingpdf, lst_setting2, lblalerterrnew);
+        if (columns != null)
+        {
+            ViewState["pdfcolumns"] = string.Join(",", columns);
+        }
+    }
+
+    /// <summary>
+    /// An A4 PDF of Fpspread1's rows with the chosen PDF columns, under the college's name and the
+    /// title; the table goes on over as many pages as it needs.
+    /// </summary>
+    protected void btn_pdf_OnClick(object sender, EventArgs e)
+    {
+        SheetView sheet = Fpspread1.Sheets[0];
+        int[] columns = PdfColumns.Select(c => Array.IndexOf(GridColumns, c)).ToArray();
+        System.Drawing.Font font = new System.Drawing.Font("Book Antiqua", 10);
+        System.Drawing.Font bold = new System.Drawing.Font("Book Antiqua", 14, System.Drawing.FontStyle.Bold);
+        Gios.Pdf.PdfDocument document = new Gios.Pdf.PdfDocument(Gios.Pdf.PdfDocumentFormat.A4);
+        Gios.Pdf.PdfTable table = document.NewTable(font, sheet.RowCount + 1, columns.Length, 4);
+        for (int c = 0; c < columns.Length; c++)
+        {
+            table.Cell(0, c).SetContent(sheet.ColumnHeader.Cells[0, columns[c]].Text);
+            for (int r = 0; r < sheet.RowCount; r++)
+            {
+                table.Cell(r + 1, c).SetContent(sheet.Cells[r, columns[c]].Text);
+            }
+        }
+        while (!table.AllTablePagesCreated)
+        {
+            Gios.Pdf.PdfPage page = document.NewPage();
+            page.Add(new Gios.Pdf.PdfTextArea(bold, System.Drawing.Color.Black, new Gios.Pdf.PdfArea(document, 30, 30, 535, 25), System.Drawing.ContentAlignment.MiddleCenter, Convert.ToString(CollegeRow[0])));
+            page.Add(new Gios.Pdf.PdfTextArea(bold, System.Drawing.Color.Black, new Gios.Pdf.PdfArea(document, 30, 60, 535, 25), System.Drawing.ContentAlignment.MiddleCenter, ReportTitle));
+            page.Add(table.CreateTablePage(new Gios.Pdf.PdfArea(document, 30, 100, 535, 700)));
+            page.SaveToDocument();
+        }
+        System.IO.MemoryStream stream = new System.IO.MemoryStream();
+        document.SaveToStream(stream);
+        Send("StaffStrength.pdf", "application/pdf", stream.ToArray());
     }
 }
