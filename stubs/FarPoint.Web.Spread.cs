@@ -32,7 +32,7 @@ namespace FarPoint.Web.Spread
         private readonly CellTable cells = new CellTable();
         private readonly CellTable header = new CellTable();
 
-        public SheetView() { ActiveRow = -1; ActiveColumn = -1; }
+        public SheetView() { ActiveRow = -1; ActiveColumn = -1; header.RowCount = 1; }
         public string SheetName { get; set; }
         public int RowCount { get { return cells.RowCount; } set { cells.RowCount = value; } }
         public int ColumnCount { get { return cells.ColumnCount; } set { cells.ColumnCount = value; header.ColumnCount = value; } }
@@ -46,7 +46,7 @@ namespace FarPoint.Web.Spread
 
     public class ColumnHeader
     {
-        internal ColumnHeader(CellTable cells) { Cells = cells; cells.RowCount = 1; }
+        internal ColumnHeader(CellTable cells) { Cells = cells; }
         public CellTable Cells { get; private set; }
     }
 
