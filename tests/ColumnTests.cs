@@ -55,30 +55,47 @@ public class ColumnTests
         Assert.False(page.Click("btnMvTwoRt").ClickImage("ImageButton1").Shows("poppernew"));
     }
 
-    [Fact]
-    public void ASavedReportNameKeepsItsColumnsAndCanBePickedAndDeleted()
+    /// <summary>Chooses Department, Designation, Gender and saves that under the name.</summary>
+    private static PageSession SaveAs(string name)
     {
         PageSession page = OpenColumns().Post(change: f => { f.Select("lb_selectcolumn", "Gender"); f.Add("btnMvOneRt", ">"); }).Click("btnok");
-        page.Click("btnplusrpt");
+        return page.Click("btnplusrpt").Post(change: f => { f.Set(PageSession.Name + "txtaddrptname", name); f.Add("btnsave", "Save"); });
+    }
+
+    [Fact]
+    public void SaveKeepsTheChoiceInForceUnderAName()
+    {
+        PageSession page = OpenColumns().Click("btnplusrpt");
         Assert.True(page.Shows("alertpopwindow"));
         Assert.Equal("", page.Box("txtaddrptname") ?? "");
-        page.Post(change: f => { f.Set(PageSession.Name + "txtaddrptname", "By gender"); f.Add("btnsave", "Save"); });
+        page = SaveAs("By gender");
         Assert.False(page.Shows("alertpopwindow"));
         Assert.Contains("selected=\"selected\" value=\"By gender\"", page.Html);
+    }
 
-        page = PageSession.Open().Click("btn_go").Post("ddlrptname", "", f => f.Select("ddlrptname", "By gender"));
+    [Fact]
+    public void PickingASavedNameRegroupsTheReport()
+    {
+        SaveAs("Picked");
+        PageSession page = PageSession.Open().Click("btn_go").Post("ddlrptname", "", f => f.Select("ddlrptname", "Picked"));
         Assert.Equal(new[] { "S.No", "Department", "Designation", "Gender", "Strength" }, page.Grid("Fpspread1")[0]);
+    }
 
-        page.Click("btnminusrpt");
-        Assert.DoesNotContain("By gender", page.Items("ddlrptname"));
+    [Fact]
+    public void MinusDeletesTheSelectedName()
+    {
+        PageSession page = SaveAs("Deleted").Click("btnminusrpt");
+        Assert.DoesNotContain("Deleted", page.Items("ddlrptname"));
+        Assert.DoesNotContain("Deleted", PageSession.Open().Items("ddlrptname"));
     }
 
     [Fact]
     public void SavingWithoutANameOrDeletingSelectAlerts()
     {
-        PageSession page = PageSession.Open().Click("btnplusrpt").Click("btnsave");
-        Assert.Equal("Please enter the report name", page.Text("lblalrt"));
-        Assert.Equal(new[] { "Select" }, page.Items("ddlrptname"));
+        PageSession page = PageSession.Open();
+        string[] names = page.Items("ddlrptname");
+        Assert.Equal("Please enter the report name", page.Click("btnplusrpt").Click("btnsave").Text("lblalrt"));
+        Assert.Equal(names, page.Items("ddlrptname"));
         Assert.False(page.Click("btnexit").Shows("alertpopwindow"));
         Assert.Equal("Please select a report name", page.Click("btnminusrpt").Text("lblalrt"));
     }

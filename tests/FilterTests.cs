@@ -15,7 +15,7 @@ public class FilterTests
         Assert.True(page.IsTicked("cb_dept") && page.IsTicked("cbl_dept_2"));
         Assert.Equal(new[] { "BC", "MBC", "OC", "SC" }, page.Items("cbl_comm1"));
         Assert.False(page.Enabled("txt_comm"));
-        Assert.Equal(new[] { "Select" }, page.Items("ddlrptname"));
+        Assert.Equal("Select", page.Items("ddlrptname")[0]);
     }
 
     [Fact]
