@@ -310,7 +310,8 @@ public partial class Staff_StrengthMaster : System.Web.UI.Page
         }
         string[] columns = Columns;
         List<object> values = new List<object>();
-        DataTable table = Query("select " + Names(columns) + ", count(*)" + StaffJoins + Where(values) + " group by " + Names(columns) + " order by " + Names(columns), values.ToArray());
+        string names = Names(columns);
+        DataTable table = Query("select " + names + ", count(*)" + StaffJoins + Where(values) + " group by " + names + " order by " + names, values.ToArray());
         Fpspread2.Visible = false;
         lblspread1_err.Visible = table.Rows.Count == 0;
         lblspread1_err.Text = "No records found";
@@ -625,10 +626,11 @@ public partial class Staff_StrengthMaster : System.Web.UI.Page
                 table.Cell(r + 1, c).SetContent(sheet.Cells[r, columns[c]].Text);
             }
         }
+        string college = Convert.ToString(CollegeRow[0]);
         while (!table.AllTablePagesCreated)
         {
             Gios.Pdf.PdfPage page = document.NewPage();
-            page.Add(new Gios.Pdf.PdfTextArea(bold, System.Drawing.Color.Black, new Gios.Pdf.PdfArea(document, 30, 30, 535, 25), System.Drawing.ContentAlignment.MiddleCenter, Convert.ToString(CollegeRow[0])));
+            page.Add(new Gios.Pdf.PdfTextArea(bold, System.Drawing.Color.Black, new Gios.Pdf.PdfArea(document, 30, 30, 535, 25), System.Drawing.ContentAlignment.MiddleCenter, college));
             page.Add(new Gios.Pdf.PdfTextArea(bold, System.Drawing.Color.Black, new Gios.Pdf.PdfArea(document, 30, 60, 535, 25), System.Drawing.ContentAlignment.MiddleCenter, ReportTitle));
             page.Add(table.CreateTablePage(new Gios.Pdf.PdfArea(document, 30, 100, 535, 700)));
             page.SaveToDocument();
