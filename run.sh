@@ -30,9 +30,9 @@ stop() {
 }
 trap stop EXIT
 
+stop
 [ "$MODE" = test ] && rm -rf "$STATE"
 mkdir -p "$STATE"
-stop
 if [ ! -d "$STATE/db" ]; then
     install -d -o postgres "$STATE/db"
     runuser -u postgres -- "$PGBIN/initdb" -D "$STATE/db" -A trust -U hr >/dev/null

@@ -172,6 +172,10 @@ public partial class Staff_StrengthMaster : System.Web.UI.Page
     protected void ddlcollege_SelectedIndexChanged(object sender, EventArgs e)
     {
         LoadCollege();
+        if (Fpspread1.Visible)
+        {
+            Report();
+        }
     }
 
     /// <summary>
@@ -560,7 +564,7 @@ public partial class Staff_StrengthMaster : System.Web.UI.Page
     {
         Response.Clear();
         Response.ContentType = type;
-        Response.AddHeader("Content-Disposition", "attachment; filename=" + fileName);
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + fileName + "\"");
         Response.BinaryWrite(data);
         Response.End();
     }

@@ -12,8 +12,9 @@ public class ExportTests
         PageSession page = PageSession.Open().Click("btn_go").Click("btnExcel");
         Assert.Equal("Please Enter Your Report Name", page.Text("lblvalidation1"));
 
-        page.Post(change: f => { f.Set(PageSession.Name + "txtexcelname", "strength"); f.Add("btnExcel", "x"); });
+        page.Post(change: f => { f.Set(PageSession.Name + "txtexcelname", "staff strength, 2026"); f.Add("btnExcel", "x"); });
         Assert.Equal("application/vnd.ms-excel", page.ContentType);
+        Assert.Equal("staff strength, 2026.xls", page.FileName);
         var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(new MemoryStream(page.Body)).GetSheetAt(0);
         Assert.Equal("Strength", sheet.GetRow(0).GetCell(3).StringCellValue);
         Assert.Equal("Computer Science", sheet.GetRow(1).GetCell(1).StringCellValue);
@@ -25,11 +26,16 @@ public class ExportTests
     [Fact]
     public void PrintShowsTheGridUnderTheCollegeAndOpensThePrintDialog()
     {
-        string html = PageSession.Open().Click("btn_go").Click("btnprintmaster").Html;
+        PageSession page = PageSession.Open().Click("btn_go");
+        string html = page.Click("btnprintmaster").Html;
         string print = html.Substring(html.IndexOf("<div id=\"printarea\">"));
         Assert.Contains("<h2>Green Valley College of Arts and Science</h2><div>12 Lake Road, Coimbatore</div><h3>Staff Strength</h3>", print);
         Assert.Contains("<td>Total</td><td></td><td>15</td>", print);
         Assert.Contains("window.print()", print);
+
+        html = page.Post("ddlcollege", change: f => f.Set(PageSession.Name + "ddlcollege", "2")).Click("btnprintmaster").Html;
+        Assert.Contains("<h2>Hillside College of Engineering</h2>", html);
+        Assert.Contains("<td>Total</td><td></td><td>3</td>", html);
     }
 
     [Fact]

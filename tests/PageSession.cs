@@ -22,6 +22,7 @@ public sealed class PageSession
     public string Html { get; private set; }
     public byte[] Body { get; private set; }
     public string ContentType { get; private set; }
+    public string FileName { get; private set; }
     private List<KeyValuePair<string, string>> fields;
 
     public static PageSession Open()
@@ -36,6 +37,7 @@ public sealed class PageSession
         Body = response.Content.ReadAsByteArrayAsync().Result;
         Assert.True(response.StatusCode == HttpStatusCode.OK, System.Text.Encoding.UTF8.GetString(Body));
         ContentType = response.Content.Headers.ContentType?.MediaType;
+        FileName = response.Content.Headers.ContentDisposition?.FileName;
         if (ContentType == "text/html")
         {
             Html = System.Text.Encoding.UTF8.GetString(Body);

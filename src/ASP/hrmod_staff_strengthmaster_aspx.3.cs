@@ -561,7 +561,7 @@ public partial class hrmod_staff_strengthmaster_aspx : Staff_StrengthMaster, Sys
         
 		// This popup's resource chunks continue the same run as the column popup: 2071+855 gives
 		// 2926, 2926+355 gives 3281, up to 4193+331 = 4524, where the report-name panel starts at
-		// 619.
+		// that offset.
 		__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(2071, 855, true));
         System.Web.UI.WebControls.ListBox __ctrl2 = this.__BuildControllst_setting1();
 		__parser.AddParsedSubObject(__ctrl2);
