@@ -1,9 +1,6 @@
 namespace ASP {
     
     
-    /// <summary>
-    ///hrmod_staff_strengthmaster_aspx 的源代码
-    ///</summary>
     public partial class hrmod_staff_strengthmaster_aspx : global::Staff_StrengthMaster, global::System.Web.IHttpHandler {
         
         #pragma warning disable 1591
@@ -31,14 +28,9 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TextBox __BuildControltxt_comm() {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
-            
-            #line 325 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             // The page field is assigned before any property is set, so code-behind sees this
             // instance even if a later setter throws.
             this.txt_comm = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.TemplateControl = this;
             // The theme skin is applied before the explicit settings below, so these values win
             // over anything the skin sets for the same properties.
@@ -61,12 +53,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.CheckBox __BuildControlcb_comm1() {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
-            
-            #line 330 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.cb_comm1 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cb_comm1";
             @__ctrl.Text = "Select All";
@@ -81,12 +68,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_comm1() {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
-            
-            #line 335 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.cbl_comm1 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cbl_comm1";
             @__ctrl.AutoPostBack = true;
@@ -98,12 +80,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Panel __BuildControlPanel3() {
             global::System.Web.UI.WebControls.Panel @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
-            
-            #line 329 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.Panel3 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Panel3";
@@ -131,12 +108,7 @@ namespace ASP {
         private global::AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender6() {
             global::AjaxControlToolkit.PopupControlExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
-            
-            #line 345 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.PopupControlExtender6 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "PopupControlExtender6";
@@ -169,12 +141,7 @@ namespace ASP {
         private global::System.Web.UI.UpdatePanel __BuildControlUpdatePanel6() {
             global::System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new global::System.Web.UI.UpdatePanel();
-            
-            #line 324 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.UpdatePanel6 = @__ctrl;
-            
-            #line default
-            #line hidden
             // The content is built through a template delegate. That delegate creates the child
             // controls when the panel instantiates its template, not inside this method.
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control37);
@@ -199,12 +166,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.CheckBox __BuildControlcb_caste() {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
-            
-            #line 352 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.cb_caste = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cb_caste";
             @__ctrl.Text = "Caste";
@@ -231,12 +193,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TextBox __BuildControltxt_caste() {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
-            
-            #line 356 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.txt_caste = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_caste";
@@ -257,12 +214,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.CheckBox __BuildControlcb_caste1() {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
-            
-            #line 361 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.cb_caste1 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cb_caste1";
             @__ctrl.Text = "Select All";
@@ -275,12 +227,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_caste1() {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
-            
-            #line 366 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.cbl_caste1 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cbl_caste1";
             @__ctrl.AutoPostBack = true;
@@ -292,12 +239,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Panel __BuildControlPanel4() {
             global::System.Web.UI.WebControls.Panel @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
-            
-            #line 360 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.Panel4 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Panel4";
@@ -324,12 +266,7 @@ namespace ASP {
         private global::AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender7() {
             global::AjaxControlToolkit.PopupControlExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
-            
-            #line 376 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.PopupControlExtender7 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "PopupControlExtender7";
@@ -361,12 +298,7 @@ namespace ASP {
         private global::System.Web.UI.UpdatePanel __BuildControlUpdatePanel7() {
             global::System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new global::System.Web.UI.UpdatePanel();
-            
-            #line 355 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.UpdatePanel7 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control40);
             @__ctrl.ID = "UpdatePanel7";
             return @__ctrl;
@@ -389,12 +321,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.CheckBox __BuildControlcbnation() {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
-            
-            #line 383 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.cbnation = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cbnation";
             @__ctrl.Text = "Nationality";
@@ -421,12 +348,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TextBox __BuildControltxt_nation() {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
-            
-            #line 388 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.txt_nation = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_nation";
@@ -445,12 +367,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.CheckBox __BuildControlcb_nation() {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
-            
-            #line 393 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.cb_nation = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cb_nation";
             @__ctrl.Text = "Select All";
@@ -463,12 +380,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_nation() {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
-            
-            #line 398 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.cbl_nation = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cbl_nation";
             @__ctrl.AutoPostBack = true;
@@ -480,12 +392,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Panel __BuildControlpnlnation() {
             global::System.Web.UI.WebControls.Panel @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
-            
-            #line 392 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.pnlnation = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "pnlnation";
@@ -511,12 +418,7 @@ namespace ASP {
         private global::AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender12() {
             global::AjaxControlToolkit.PopupControlExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
-            
-            #line 408 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.PopupControlExtender12 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "PopupControlExtender12";
@@ -548,12 +450,7 @@ namespace ASP {
         private global::System.Web.UI.UpdatePanel __BuildControlupdnation() {
             global::System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new global::System.Web.UI.UpdatePanel();
-            
-            #line 387 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.updnation = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control43);
             @__ctrl.ID = "updnation";
             return @__ctrl;
@@ -606,12 +503,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.CheckBox __BuildControlcb_fsub() {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
-            
-            #line 427 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.cb_fsub = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cb_fsub";
             @__ctrl.Text = "Familiar Subjects";
@@ -638,12 +530,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TextBox __BuildControltxt_fsub() {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
-            
-            #line 431 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.txt_fsub = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_fsub";
@@ -660,12 +547,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.CheckBox __BuildControlcb_fsub1() {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
-            
-            #line 436 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.cb_fsub1 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cb_fsub1";
             @__ctrl.Text = "Select All";
@@ -678,12 +560,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_fsub1() {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
-            
-            #line 441 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.cbl_fsub1 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cbl_fsub1";
             @__ctrl.AutoPostBack = true;
@@ -695,12 +572,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Panel __BuildControlPanel6() {
             global::System.Web.UI.WebControls.Panel @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
-            
-            #line 435 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.Panel6 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Panel6";
@@ -726,12 +598,7 @@ namespace ASP {
         private global::AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender9() {
             global::AjaxControlToolkit.PopupControlExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
-            
-            #line 451 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.PopupControlExtender9 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "PopupControlExtender9";
@@ -763,12 +630,7 @@ namespace ASP {
         private global::System.Web.UI.UpdatePanel __BuildControlUpdatePanel9() {
             global::System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new global::System.Web.UI.UpdatePanel();
-            
-            #line 430 "D:\lecture\calltoall\Staff_StrengthMaster.aspx"
             this.UpdatePanel9 = @__ctrl;
-            
-            #line default
-            #line hidden
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control48);
             @__ctrl.ID = "UpdatePanel9";
             return @__ctrl;
