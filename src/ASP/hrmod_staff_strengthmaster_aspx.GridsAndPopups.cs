@@ -101,10 +101,8 @@ public partial class hrmod_staff_strengthmaster_aspx : Staff_StrengthMaster, Sys
         // Visible for a message to appear.
         @__ctrl.Visible = false;
         @__ctrl.Font.Bold = true;
-        System.Web.UI.WebControls.FontInfo __fontinfo1 = @__ctrl.Font;
-        string[] @__fontinfo2 = new string[1];
-        @__fontinfo2[0] = "Book Antiqua";
-        __fontinfo1.Names = @__fontinfo2;
+        @__ctrl.Font.Names = new string[] {
+                "Book Antiqua"};
         @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
         @__ctrl.ForeColor = System.Drawing.Color.Red;
         return @__ctrl;

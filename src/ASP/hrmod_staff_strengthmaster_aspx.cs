@@ -89,12 +89,10 @@ namespace ASP {
             @__ctrl.ID = "lbl_college";
             @__ctrl.Text = "College Name : ";
             @__ctrl.Font.Bold = true;
-            string[] fontFamily;
-            fontFamily = new string[1];
-            fontFamily[0] = "Book Antiqua";
             // Font.Names takes an array. A single entry means no fallback font is named for this
             // control.
-            @__ctrl.Font.Names = fontFamily;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // The 135-pixel width matches the 135px inline width of the filter text boxes further
             // down.
@@ -125,10 +123,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ddlcollege";
             @__ctrl.Font.Bold = true;
-            string[] fontFamily;
-            fontFamily = new string[1];
-            fontFamily[0] = "Book Antiqua";
-            @__ctrl.Font.Names = fontFamily;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(310, System.Web.UI.WebControls.UnitType.Pixel);
             // AutoPostBack posts back as soon as the institution changes. The list sits inside the
@@ -158,12 +154,10 @@ namespace ASP {
             System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new System.Web.UI.UpdatePanel();
             this.updatecollege = @__ctrl;
-            System.Web.UI.CompiledTemplateBuilder @__tmp1;
             // The content template runs only when the UpdatePanel instantiates it. Until then
             // this.ddlcollege is still null, and code that reaches the list before that point
             // finds no control.
-            @__tmp1 = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control7));
-            @__ctrl.ContentTemplate = @__tmp1;
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control7);
             @__ctrl.ID = "updatecollege";
             return @__ctrl;
         }
@@ -195,10 +189,8 @@ namespace ASP {
             @__ctrl.ID = "lbldep";
             @__ctrl.Text = "Department : ";
             @__ctrl.Font.Bold = true;
-            string[] fontFamily;
-            fontFamily = new string[1];
-            fontFamily[0] = "Book Antiqua";
-            @__ctrl.Font.Names = fontFamily;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // This label is 100 pixels wide against 135 for the college label, so the department
             // cell takes less room than the college label cell.
@@ -338,11 +330,9 @@ namespace ASP {
             System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new System.Web.UI.UpdatePanel();
             this.UpdatePanel1 = @__ctrl;
-            System.Web.UI.CompiledTemplateBuilder @__tmp2;
             // As with updatecollege, the fields txt_dept, p1, cb_dept, cbl_dept and
             // PopupControlExtender1 are set only when UpdatePanel1 builds its template.
-            @__tmp2 = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control10));
-            @__ctrl.ContentTemplate = @__tmp2;
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control10);
             @__ctrl.ID = "UpdatePanel1";
             return @__ctrl;
         }
@@ -518,9 +508,7 @@ namespace ASP {
             System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new System.Web.UI.UpdatePanel();
             this.UpdatePanel2 = @__ctrl;
-            System.Web.UI.CompiledTemplateBuilder @__tmp3;
-            @__tmp3 = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control15));
-            @__ctrl.ContentTemplate = @__tmp3;
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control15);
             @__ctrl.ID = "UpdatePanel2";
             return @__ctrl;
         }
@@ -669,11 +657,9 @@ namespace ASP {
             System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new System.Web.UI.UpdatePanel();
             this.UpdatePanel4 = @__ctrl;
-            System.Web.UI.CompiledTemplateBuilder @__tmp4;
-            @__tmp4 = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control18));
             // As with UpdatePanel1, txt_stype, P4, cb_stype, cbl_stype and PopupControlExtender4
             // are set only when UpdatePanel4 builds its template.
-            @__ctrl.ContentTemplate = @__tmp4;
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control18);
             @__ctrl.ID = "UpdatePanel4";
             return @__ctrl;
         }
